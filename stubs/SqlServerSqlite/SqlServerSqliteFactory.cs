@@ -112,9 +112,7 @@ namespace SqlServerSqlite
     {
         internal static readonly SchemaResources Instance = new SchemaResources();
 
-        readonly Assembly[] sources = new[] { "EntityFramework.dll", "EntityFramework.SqlServer.dll" }
-            .Select(name => Assembly.ReflectionOnlyLoadFrom(Path.Combine(Path.GetDirectoryName(typeof(SchemaResources).Assembly.Location), name)))
-            .ToArray();
+        readonly Assembly[] sources = { Assembly.Load("EntityFramework"), Assembly.Load("EntityFramework.SqlServer") };
 
         public override Stream GetManifestResourceStream(string name)
         {
