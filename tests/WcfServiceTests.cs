@@ -43,17 +43,18 @@ namespace Tests
             {
                 string address = site.StandardOutput.ReadLine();
                 // The host answers once it has started the site.
-                for (Stopwatch wait = Stopwatch.StartNew(); ; Thread.Sleep(500))
+                string answer = null;
+                for (Stopwatch wait = Stopwatch.StartNew(); answer == null; Thread.Sleep(500))
                 {
                     try
                     {
-                        Assert.Equal("Hello World", DoWork(address, "World"));
-                        break;
+                        answer = DoWork(address, "World");
                     }
-                    catch (CommunicationException) when (wait.Elapsed < TimeSpan.FromSeconds(60))
+                    catch (Exception) when (wait.Elapsed < TimeSpan.FromSeconds(60))
                     {
                     }
                 }
+                Assert.Equal("Hello World", answer);
                 Assert.Equal("Hello ", DoWork(address, null));
             }
             finally
