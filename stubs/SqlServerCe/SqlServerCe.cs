@@ -12,13 +12,12 @@ namespace System.Data.SqlServerCe
         internal readonly SqliteConnection Connection;
 
         /// <summary>
-        /// |DataDirectory| stands for the application domain's DataDirectory, by default the
-        /// program's own folder, as in SQL Server Compact.
+        /// Mono.Data.Sqlite reads |DataDirectory| in the Data Source as the application domain's
+        /// DataDirectory, by default the program's own folder, as SQL Server Compact does.
         /// </summary>
         public SqlCeConnection(string connectionString)
         {
-            string dataDirectory = AppDomain.CurrentDomain.GetData("DataDirectory") as string ?? AppDomain.CurrentDomain.BaseDirectory;
-            Connection = new SqliteConnection(connectionString.Replace("|DataDirectory|", dataDirectory.TrimEnd('/', '\\') + "/"));
+            Connection = new SqliteConnection(connectionString);
         }
 
         public void Dispose()
