@@ -36,7 +36,8 @@ namespace Tests
                 Database.Create("MSEvents.sdf", "MSEvents.sql",
                     "INSERT INTO MSEvents VALUES (1, 'Ann Smith', '2026-03-04 18:30:00', 'Launch', 'Seattle', 'WA');" +
                     "INSERT INTO MSEvents VALUES (2, 'Bob Lee', '2026-04-01 09:00:00', 'Talk', NULL, 'OR');" +
-                    "INSERT INTO RegList VALUES (1, 1, 'Jones', 'Jo', 'jo@example.com', 1, NULL, '2026-02-01 10:00:00');");
+                    "INSERT INTO RegList VALUES (1, 1, 'Jones', 'Jo', 'jo@example.com', 1, NULL, '2026-02-01 10:00:00');" +
+                    "INSERT INTO RegList VALUES (2, 2, 'Kim', 'Al', 'al@example.com', 1, NULL, '2026-03-01 10:00:00');");
                 mainForm = new MainForm();
                 mainForm.Show();
             }
@@ -111,12 +112,13 @@ namespace Tests
                 {
                     Assert.Equal(new[] { "Ann Smith", "Launch", "Seattle" }, new[] { "presenterLabel1", "eventTypeLabel1", "cityLabel1" }.Select(label => Field<Label>(summary, label).Text));
                     Assert.True(Field<Label>(summary, "cityLabel1").Visible);
-                    Assert.Contains(Field<MSEventsDataSet>(summary, "mSEventsDataSet").RegList.Rows.Cast<DataRow>(), row => (string)row["LastName"] == "Jones" && (string)row["Email"] == "jo@example.com");
+                    Assert.Contains(Field<BindingSource>(summary, "regListBindingSource").Cast<DataRowView>(), row => (string)row["LastName"] == "Jones" && (string)row["Email"] == "jo@example.com");
                 });
                 ChooseEvent(1, summary =>
                 {
                     Assert.Equal("Bob Lee", Field<Label>(summary, "presenterLabel1").Text);
                     Assert.False(Field<Label>(summary, "cityLabel1").Visible);
+                    Assert.Equal(new object[] { "Kim" }, Field<BindingSource>(summary, "regListBindingSource").Cast<DataRowView>().Select(row => row["LastName"]));
                 });
             });
         }

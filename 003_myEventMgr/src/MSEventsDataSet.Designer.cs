@@ -65,6 +65,7 @@ namespace myEventMgr {
 namespace myEventMgr.MSEventsDataSetTableAdapters {
     using System.Configuration;
     using System.Data;
+    using System.Data.Common;
     using System.Data.SqlServerCe;
     
     
@@ -85,12 +86,22 @@ namespace myEventMgr.MSEventsDataSetTableAdapters {
             }
         }
         
-        protected int Fill(DataTable dataTable, string selectCommandText) {
+        /// <summary>
+        /// The values in parameterValues are the select command's parameters @p0, @p1, and so on.
+        /// </summary>
+        protected int Fill(DataTable dataTable, string selectCommandText, params object[] parameterValues) {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
             using (SqlCeConnection connection = new SqlCeConnection(ConfigurationManager.ConnectionStrings["MSEventsConnectionString"].ConnectionString)) {
-                return new SqlCeDataAdapter(selectCommandText, connection).Fill(dataTable);
+                SqlCeDataAdapter adapter = new SqlCeDataAdapter(selectCommandText, connection);
+                for (int i = 0; (i < parameterValues.Length); i = (i + 1)) {
+                    DbParameter parameter = adapter.SelectCommand.CreateParameter();
+                    parameter.ParameterName = ("@p" + i);
+                    parameter.Value = parameterValues[i];
+                    adapter.SelectCommand.Parameters.Add(parameter);
+                }
+                return adapter.Fill(dataTable);
             }
         }
     }
@@ -104,8 +115,8 @@ namespace myEventMgr.MSEventsDataSetTableAdapters {
     
     public class RegListTableAdapter : TableAdapter {
         
-        public int Fill(MSEventsDataSet.RegListDataTable dataTable) {
-            return this.Fill(dataTable, "SELECT RegId, EventId, LastName, FirstName, Email, Status, ImagePath, UpdateDt FROM RegList");
+        public int FillByEventId(MSEventsDataSet.RegListDataTable dataTable, int eventId) {
+            return this.Fill(dataTable, "SELECT RegId, EventId, LastName, FirstName, Email, Status, ImagePath, UpdateDt FROM RegList WHERE EventId = @p0", eventId);
         }
     }
 }

@@ -68,7 +68,7 @@ namespace myEventMgr{
         
         private void MSEventsSummaryViewDialog_Load(object sender, System.EventArgs e) {
             if (MSEventsDataSetUtil.DesignerUtil.IsRunTime()) {
-                this.regListTableAdapter.Fill(this.mSEventsDataSet.RegList);
+                this.regListTableAdapter.FillByEventId(this.mSEventsDataSet.RegList, ((int)(((System.Data.DataRowView)(this.mSEventsBindingSource.Current))["id"])));
             }
         }
         
